@@ -1533,4 +1533,13 @@ class VCI_data
     {
         modbusCluent_VCI.WriteSingleRegister(0x2000, cmd);
     }
+    /// <summary>
+    /// Записать значение параметра в регистр ПЧ
+    /// </summary>
+    /// <param name="address">Адрес регистра (read_address)</param>
+    /// <param name="value">Значение параметра</param>
+    public void write_param_modbus(int address, ushort value)
+    {
+        modbusCluent_VCI.WriteSingleRegister(address, value);
+    }
 }

@@ -6,7 +6,7 @@ namespace Fenvano
     static class Program
     {
         /// <summary>
-        /// Выбор устройства.
+        /// Выбор устройства, затем главное окно для него.
         /// </summary>
         [STAThread]
         static void Main()
@@ -15,6 +15,7 @@ namespace Fenvano
             Application.SetCompatibleTextRenderingDefault(false);
             Select_device select = new Select_device();
             select.ShowDialog();
+            Application.Run(new main_win(select.return_name_dev()));
         }
     }
 }
