@@ -310,7 +310,7 @@ class VCI_data
         param_VCI[arr_name_param[83]] = p520;
         ushort[] p522 = { 62742, 0, 0, 0, 3, 0, 0, 1111 };//адрес 0X0516
         param_VCI[arr_name_param[84]] = p522;
-        ushort[] p523 = { 62736, 0, 0, 0, 0, 0, 0, 1 };//адрес 0X0510
+        ushort[] p523 = { 62743, 0, 0, 0, 0, 0, 0, 1 };//адрес 0X0517
         param_VCI[arr_name_param[85]] = p523;
 
         ushort[] p600 = { 62976, 0, 0, 0, 0, 0, 0, 2 };//адрес 0X0600
@@ -1368,9 +1368,9 @@ class VCI_data
         fake_array[6] = P010_save_zero[3];
         param_VCI["P430"] = fake_array;
         P010_save_zero = param_VCI["P010"];
-        fake_array = param_VCI["P610"];
+        fake_array = param_VCI["P611"];
         fake_array[7] = P010_save_zero[3];
-        param_VCI["P610"] = fake_array;
+        param_VCI["P611"] = fake_array;
         // P010 is read once here and then reused as the maximum for P800 through P832.
         P010_save_zero = param_VCI["P010"];
         fake_array = param_VCI["P800"];

@@ -72,6 +72,7 @@ namespace Fenvano.Tests
                 Assert.Equal(5000, win.vci.return_dict_array("P010")[3]);
                 // The linked limits follow the values just read.
                 Assert.Equal(5000, win.vci.return_dict_array("P008")[7]);
+                Assert.Equal(1, win.vci.return_dict_array("P523")[1]);
                 Assert.Empty(Application.OpenForms.OfType<load_windows>());
             }
         }

@@ -29,6 +29,7 @@ namespace Fenvano.Tests
         [InlineData("P849", 6, "P851")]
         [InlineData("P849", 7, "P010")]
         [InlineData("P851", 7, "P849")]
+        [InlineData("P611", 7, "P010")]
         [InlineData("P413", 7, "P415")]
         [InlineData("P415", 6, "P413")]
         [InlineData("PA19", 7, "PA20")]
