@@ -75,6 +75,18 @@ namespace Fenvano.Tests
             Assert.Empty(Application.OpenForms.OfType<load_windows>());
         }
 
+        /// <summary>
+        /// The second device's table answers to the names of its list, each at its own register.
+        /// </summary>
+        [Fact]
+        public void Lci_ListedNamesLeadToTheirOwnRegisters()
+        {
+            LCI_data lci = new LCI_data();
+            Assert.Equal(0xF00A, lci.read_address("P010"));
+            Assert.Equal(0xF503, lci.read_address("P503"));
+            Assert.Equal(0xF209, lci.read_address("P209"));
+        }
+
         [Fact]
         public void UnknownParameterName_ThrowsKeyNotFound()
         {
