@@ -883,7 +883,6 @@ namespace Fenvano
             param_dis["PD04"] = "Время срабатывания защиты по отключению связи";
             param_dis["PD05"] = "Выбор протокола связи";
             param_dis["PD06"] = "Разрешение токовых величин при считывании данных по протоколу Modbus RTU";
-            GC.KeepAlive(this);
         }
 
         //Read and load and using load window.
@@ -976,7 +975,6 @@ namespace Fenvano
             // Throws KeyNotFoundException for a name that is not in the table.
             arr_data = param[par];
             addr = arr_data[0];
-            GC.KeepAlive(this);
             return addr;
         }
 
@@ -994,7 +992,6 @@ namespace Fenvano
             ushort[] data;
             // Returns the live array, not a copy. Writing into it edits the table directly.
             data = param[par];
-            GC.KeepAlive(this);
             return data;
         }
 
@@ -1007,7 +1004,6 @@ namespace Fenvano
             arr_data = param[par];
             arr_data[3] = num;
             param[par] = arr_data;
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -1020,7 +1016,6 @@ namespace Fenvano
             {
                 pr.Value[3] = pr.Value[1];
             }
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -1038,14 +1033,12 @@ namespace Fenvano
             modbusCluent_LCI.Baudrate = 9600;
             modbusCluent_LCI.UnitIdentifier = 1;
             modbusCluent_LCI.Connect();
-            GC.KeepAlive(this);
         }
 
         public string return_dict_dis(string par)
         {
             string dis;
             dis = param_dis[par];
-            GC.KeepAlive(this);
             return dis;
         }
 
@@ -1263,7 +1256,6 @@ namespace Fenvano
             min_min[6] = max_data[3];
             param["PA20"] = min_min;
 
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -1323,7 +1315,6 @@ namespace Fenvano
             change[6] = (ushort)min;
             change[7] = (ushort)max;
             param[par] = change;
-            GC.KeepAlive(this);
         }
 
         /// <summary>
@@ -1343,7 +1334,6 @@ namespace Fenvano
             array[3] = (float)((float)read_array[3] / 10);
             array[4] = (float)((float)read_array[4] / 1000);
             array[5] = (float)((float)read_array[5] / 100);
-            GC.KeepAlive(this);
             return array;
         }
     }

@@ -42,7 +42,6 @@ namespace Fenvano
             {
                 ((IDisposable) this.components).Dispose();
             }
-            GC.KeepAlive(this);
         }
 
         private void InitializeComponent()
@@ -124,7 +123,6 @@ namespace Fenvano
         {
             // The link is handed to the shell, so it opens in the default browser.
             Process.Start("https://vendor.example/");
-            GC.KeepAlive(this);
         }
     }
 }

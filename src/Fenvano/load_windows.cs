@@ -29,7 +29,6 @@ namespace Fenvano
                 this.pb1.Minimum = 1;
                 this.pb1.Maximum = 300;
                 this.pb1.Step = 1;
-                GC.KeepAlive(this);
                 flag = true;
             }
             finally
@@ -52,7 +51,6 @@ namespace Fenvano
                 this.pb1.Minimum = 1;
                 this.pb1.Maximum = 100;
                 this.pb1.Step = 1;
-                GC.KeepAlive(this);
                 flag = true;
             }
             finally
@@ -69,14 +67,12 @@ namespace Fenvano
             // PerformStep stops at Maximum, so surplus calls leave the bar full instead of
             // throwing.
             this.pb1.PerformStep();
-            GC.KeepAlive(this);
         }
 
         public void exit()
         {
             // This closes every open form and ends the message loop, not just this window.
             Application.Exit();
-            GC.KeepAlive(this);
         }
 
         private void DisposeComponents()
@@ -85,7 +81,6 @@ namespace Fenvano
             {
                 ((IDisposable) this.components).Dispose();
             }
-            GC.KeepAlive(this);
         }
 
         private void InitializeComponent()
@@ -116,7 +111,6 @@ namespace Fenvano
             // 1 is the Minimum of both ranges, which is the empty position. A lower value would
             // throw.
             this.pb1.Value = 1;
-            GC.KeepAlive(this);
         }
 
         [HandleProcessCorruptedStateExceptions]
