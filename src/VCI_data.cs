@@ -1150,7 +1150,7 @@ class VCI_data
             change_anothe_param();
         }finally
         {
-            ((IDisposable)work).Dispose();
+            work.Dispose();
         }
         
     }
@@ -1170,7 +1170,7 @@ class VCI_data
             foreach (KeyValuePair<string, ushort[]> keyValue in param_VCI)
             {
                 count++;
-                keyValue.Value[1] = (ushort)modbusCluent_VCI.ReadHoldingRegisters((int)keyValue.Value[0], 1)[0];
+                keyValue.Value[1] = (ushort)modbusCluent_VCI.ReadHoldingRegisters(keyValue.Value[0], 1)[0];
                 if (count % 3 == 0)
                 {
                     work.change();
@@ -1180,7 +1180,7 @@ class VCI_data
         }
         finally
         {
-            ((IDisposable)work).Dispose();
+            work.Dispose();
         }
     }
 

@@ -1327,13 +1327,13 @@ namespace Fenvano
             float[] array = new float[6];
             int[] read_array = null;
             read_array = modbusCluent_LCI.ReadHoldingRegisters(0x1002, 6);
-            array[0] = (float)((float)read_array[0] / 10);
+            array[0] = (float)read_array[0] / 10;
             // The second value is used as read, with no scaling.
-            array[1] = (float)read_array[1];
-            array[2] = (float)((float)read_array[2] / 100);
-            array[3] = (float)((float)read_array[3] / 10);
-            array[4] = (float)((float)read_array[4] / 1000);
-            array[5] = (float)((float)read_array[5] / 100);
+            array[1] = read_array[1];
+            array[2] = (float)read_array[2] / 100;
+            array[3] = (float)read_array[3] / 10;
+            array[4] = (float)read_array[4] / 1000;
+            array[5] = (float)read_array[5] / 100;
             return array;
         }
     }

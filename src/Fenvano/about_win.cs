@@ -4,7 +4,6 @@ namespace Fenvano
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Runtime.ExceptionServices;
     using System.Windows.Forms;
 
@@ -40,7 +39,7 @@ namespace Fenvano
         {
             if (this.components != null)
             {
-                ((IDisposable) this.components).Dispose();
+                this.components.Dispose();
             }
         }
 

@@ -3,7 +3,6 @@ namespace Fenvano
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Runtime.ExceptionServices;
     using System.Windows.Forms;
 
@@ -79,7 +78,7 @@ namespace Fenvano
         {
             if (this.components != null)
             {
-                ((IDisposable) this.components).Dispose();
+                this.components.Dispose();
             }
         }
 
