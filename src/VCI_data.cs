@@ -1089,7 +1089,6 @@ class VCI_data
         string Parity,
         string stop_bit)
     {
-        load_windows work = null;
         modbusCluent_VCI.SerialPort = comPort;
         // The cast keeps only the low 8 bits of num_id. For example, 257 becomes unit 1.
         modbusCluent_VCI.UnitIdentifier = (byte)num_id;
@@ -1125,10 +1124,9 @@ class VCI_data
         modbusCluent_VCI.Connect();
 
         int count;
-        load_windows load = new load_windows();
+        load_windows work = new load_windows();
         try
         {
-            work = load;
             work.Show();
             count = 0;
             foreach (KeyValuePair<string, ushort[]> keyValue in param_VCI)
@@ -1156,15 +1154,13 @@ class VCI_data
     }
     public void VCI_read_from_modbus_not_param()
     {
-        load_windows work = null;
         // This reconnects with whatever port, speed, parity, stop bits and unit id were last set
         // on the client. It does not take new settings.
         modbusCluent_VCI.Connect();
         int count;
-        load_windows load = new load_windows();
+        load_windows work = new load_windows();
         try
         {
-            work = load;
             work.Show();
             count = 0;
             foreach (KeyValuePair<string, ushort[]> keyValue in param_VCI)
@@ -1273,12 +1269,8 @@ class VCI_data
     {
         ushort[] fake_array;
         ushort[] P010_save_zero = null; 
-        fake_array = null;
         ushort[] fake_array2 = null;
 
-        P010_save_zero = null;
-        fake_array = null;
-        fake_array2 = null;
 
         // Element 6 is a parameter's lower bound and element 7 its upper bound. Each step here
         // sets one parameter's bound from another parameter's current value. P008 gets P010's
@@ -1493,7 +1485,6 @@ class VCI_data
     public void cgange_max_min(int min, int max, string param)
     {
         ushort[] fake_array;
-        fake_array = null;
         fake_array = param_VCI[param];
         // The int to ushort cast wraps negative input. For example, a min of -1000 is stored as
         // 64536, which matches how the table holds signed limits. Values above 65535 keep only
@@ -1506,7 +1497,6 @@ class VCI_data
     {
         int[] array_int;
         float[] array_float;
-        array_int = null;
         array_float = new float[7];
 
         // A single status register is read from 0x3000, followed by six consecutive registers
